@@ -19,10 +19,9 @@ public class BackSightBoundaries : MonoBehaviour
     [CachedScanResults(RefRangeStart = 291336, RefRangeEnd = 291519, XrefRangeStart = 291336, XrefRangeEnd = 291519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe BackSightBoundaries() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackSightBoundaries>.NativeClassPtr)) {
         IntPtr exc = default;
-        IntPtr* args = null;
         // Runs the native constructor on the object just allocated; a native exception comes back
         // in exc and is rethrown here.
-        var res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static BackSightBoundaries()

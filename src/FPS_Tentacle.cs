@@ -24,10 +24,9 @@ public class FPS_Tentacle : UnityEngine.MonoBehaviour
     public unsafe void Awake() {
         var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        IntPtr* args = null;
-        // The native method takes no arguments, so args stays null; a native exception is returned
+        // The native method takes no arguments, so none are passed; a native exception is returned
         // through exc and rethrown.
-        var res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, instance, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -36,9 +35,8 @@ public class FPS_Tentacle : UnityEngine.MonoBehaviour
     public unsafe void Update() {
         var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        IntPtr* args = null;
         // Each call runs the native per-frame logic once, by the same call pattern as Awake.
-        var res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -46,10 +44,9 @@ public class FPS_Tentacle : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 291336, RefRangeEnd = 291519, XrefRangeStart = 291336, XrefRangeEnd = 291519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FPS_Tentacle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FPS_Tentacle>.NativeClassPtr)) {
         IntPtr exc = default;
-        IntPtr* args = null;
         // Runs the native constructor on the object allocated by il2cpp_object_new in the chained
         // call.
-        var res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -19,10 +19,9 @@ public class FrontSightBoundaries : MonoBehaviour
     [CachedScanResults(RefRangeStart = 291336, RefRangeEnd = 291519, XrefRangeStart = 291336, XrefRangeEnd = 291519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FrontSightBoundaries() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FrontSightBoundaries>.NativeClassPtr)) {
         IntPtr exc = default;
-        IntPtr* args = null;
         // The native constructor runs on the object allocated in the chained call; any native
         // exception is rethrown as a managed one.
-        var res = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static FrontSightBoundaries()
