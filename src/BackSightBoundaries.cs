@@ -45,10 +45,10 @@ public class BackSightBoundaries : MonoBehaviour
         {
             // The offset is looked up on every access; the slot holds a raw native reference.
             IntPtr ptr = (IntPtr)((byte*)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minBackSightBoundary));
-            IntPtr obj2 = *(IntPtr*)ptr;
+            IntPtr texturePointer = *(IntPtr*)ptr;
             // A zero slot becomes null; otherwise every read builds a new wrapper, so two reads
             // give different managed objects for the same texture.
-            return ((obj2 != IntPtr.Zero) ? new Texture(obj2) : null);
+            return texturePointer != IntPtr.Zero ? new Texture(texturePointer) : null;
         }
         set
         {
@@ -63,8 +63,8 @@ public class BackSightBoundaries : MonoBehaviour
         get
         {
             IntPtr ptr = (IntPtr)((byte*)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxBackSightBoundary));
-            IntPtr obj2 = *(IntPtr*)ptr;
-            return ((obj2 != IntPtr.Zero) ? new Texture(obj2) : null);
+            IntPtr texturePointer = *(IntPtr*)ptr;
+            return texturePointer != IntPtr.Zero ? new Texture(texturePointer) : null;
         }
         set
         {

@@ -44,10 +44,10 @@ public class FrontSightBoundaries : MonoBehaviour
         get
         {
             IntPtr ptr = (IntPtr)((byte*)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_minFrontSightBoundary));
-            IntPtr obj2 = *(IntPtr*)ptr;
+            IntPtr texturePointer = *(IntPtr*)ptr;
             // Zero maps to null; any other value gets a new wrapper on each read, so compare
             // textures by pointer rather than by reference.
-            return ((obj2 != IntPtr.Zero) ? new Texture(obj2) : null);
+            return texturePointer != IntPtr.Zero ? new Texture(texturePointer) : null;
         }
         set
         {
@@ -62,8 +62,8 @@ public class FrontSightBoundaries : MonoBehaviour
         get
         {
             IntPtr ptr = (IntPtr)((byte*)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxFrontSightBoundary));
-            IntPtr obj2 = *(IntPtr*)ptr;
-            return ((obj2 != IntPtr.Zero) ? new Texture(obj2) : null);
+            IntPtr texturePointer = *(IntPtr*)ptr;
+            return texturePointer != IntPtr.Zero ? new Texture(texturePointer) : null;
         }
         set
         {
