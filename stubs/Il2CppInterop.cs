@@ -17,10 +17,6 @@ namespace Il2CppInterop.Common.Attributes
     }
 }
 
-// src/ imports these but uses nothing from them; the declarations let the imports resolve.
-namespace Il2CppInterop.Runtime.Attributes { }
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays { }
-
 namespace Il2CppInterop.Runtime.InteropTypes
 {
     /// <summary>
